@@ -1,7 +1,6 @@
-using Microsoft.Practices.Composite.Events;
 using Microsoft.Practices.Composite.Modularity;
-using Microsoft.Practices.Composite.Regions;
-using Microsoft.Practices.Unity;
+using Unity;
+using Unity.Lifetime;
 using BelneLia.AspenFeedstockAssayManager.Infrastructure;
 using BelneLia.AspenFeedstockAssayManager.AfamData;
 

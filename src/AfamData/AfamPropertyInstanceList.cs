@@ -1,0 +1,8 @@
+using BelneLia.AspenFeedstockAssayManager.Infrastructure;
+
+namespace BelneLia.AspenFeedstockAssayManager.AfamData
+{
+    public class AfamPropertyInstanceList : IAfamPropertyInstanceList
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace BelneLia.AspenFeedstockAssayManager.Infrastructure
+{
+    public interface IAfamCalculateAssay
+    {
+        IAfamPropertyFormula MyFormula();
+    }
+}

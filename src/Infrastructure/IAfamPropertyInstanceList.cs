@@ -1,0 +1,6 @@
+namespace BelneLia.AspenFeedstockAssayManager.Infrastructure
+{
+    public interface IAfamPropertyInstanceList
+    {
+    }
+}
