@@ -6,9 +6,6 @@ namespace BelneLia.AspenFeedstockAssayManager.AfamData
     {
         private readonly AfamPropertyFormula myFormula = new AfamPropertyFormula();
 
-        /// <summary>
-        /// The calculator's one formula; every call returns the same object.
-        /// </summary>
         public IAfamPropertyFormula MyFormula()
         {
             return myFormula;

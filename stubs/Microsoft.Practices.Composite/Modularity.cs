@@ -15,7 +15,6 @@ namespace Microsoft.Practices.Composite.Modularity
     /// <summary>
     /// Names a module class for the host.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
     public class ModuleAttribute : Attribute
     {
         public string ModuleName { get; set; }
