@@ -26,7 +26,7 @@ namespace BelneLia.AspenFeedstockAssayManager.AfamEngineModule
         private IAfamComponentList myAfamComponentTable;
         private IAfamAssayMCRegData myAfamRegDataTable;
         private IAfamPropertyInstanceList myAfamPropertyInstanceList;
-        private IAfamCalculateAssay myWrapper;
+        private IAfamCalculateAssay myCalculator;
         private IAfamPropertyFormula myFormula;
 
         /// <summary>
@@ -61,12 +61,12 @@ namespace BelneLia.AspenFeedstockAssayManager.AfamEngineModule
             myAfamPropertyInstanceList = theCaseManager.PropList();
             _container.RegisterInstance(myAfamPropertyInstanceList, new ContainerControlledLifetimeManager());
 
-            myWrapper = theCaseManager.Calculator;
-            _container.RegisterInstance(myWrapper, new ContainerControlledLifetimeManager());
+            myCalculator = theCaseManager.Calculator;
+            _container.RegisterInstance(myCalculator, new ContainerControlledLifetimeManager());
 
             // The formula comes from the calculator, not the case manager, so this step depends on
             // the calculator obtained just above.
-            myFormula = myWrapper.MyFormula();
+            myFormula = myCalculator.MyFormula();
             _container.RegisterInstance(myFormula, new ContainerControlledLifetimeManager());
         }
     }
